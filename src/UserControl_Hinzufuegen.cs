@@ -55,14 +55,14 @@ namespace AnkiWriting
             //Damit die UserControlls auch dem Design des Hauptprogrammes entsprechen:
             form_Hauptfenster.CreateDeletedFiles();
 
-            sDateipfadErstellen = (Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt");
+            sDateipfadErstellen = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt");
 
             if (!File.Exists(sDateipfadErstellen))
             {
                 File.WriteAllText(sDateipfadErstellen, "Blue-Checked");
             }
 
-            sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt");
+            sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt");
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             //Alle Programm Farben auf Pink
@@ -118,7 +118,7 @@ namespace AnkiWriting
 
             //Einlesen der gespeicherten Einstellungen
 
-            sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ucEinstellungen_Hinzufuegen_ProgramState.txt");
+            sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ucEinstellungen_Hinzufuegen_ProgramState.txt");
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             while (saProgramState[x] != ".")
@@ -157,7 +157,7 @@ namespace AnkiWriting
             ucErstellen.instanceOut_ucErstellen.combobox1Out.Items.AddRange((from object ComboBoxItem in comboBox_Auswahlmoeglichkeiten.Items select ComboBoxItem).ToArray());
 
             //Den Programmstatus speichern.
-            sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ucEinstellungen_Hinzufuegen_ProgramState.txt");
+            sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ucEinstellungen_Hinzufuegen_ProgramState.txt");
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
             saProgramStateOut[0] = comboBox_AnzahlComboBoxen.SelectedIndex.ToString();
 
@@ -185,7 +185,7 @@ namespace AnkiWriting
             }
 
             sAusgabe = "";
-            sDateiPfadOeffnen = (Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\");
+            sDateiPfadOeffnen = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//");
             string[] saAllTextFiles = Directory.GetFiles(sDateiPfadOeffnen, "*txt*", SearchOption.AllDirectories);
             string[] saGeloeschteItems = new string[100];
             int iCounterFuerGeloeschteItems = 0;
@@ -375,7 +375,7 @@ namespace AnkiWriting
 
             if (comboBox_Kartentyp.SelectedIndex != -1)
             {
-                sDateiPfadOeffnen = (Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\" + comboBox_Kartentyp.SelectedItem.ToString() + ".txt");
+                sDateiPfadOeffnen = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_Kartentyp.SelectedItem.ToString() + ".txt");
                 if (File.Exists(sDateiPfadOeffnen))
                 {
                     File.Delete(sDateiPfadOeffnen);

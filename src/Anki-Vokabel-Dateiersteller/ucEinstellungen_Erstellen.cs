@@ -117,13 +117,13 @@ namespace AnkiWriting
                 comboBox_KartenartAuwaehlen.Items.AddRange(ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_KartentypOut.Items.Cast<Object>().ToArray());
             }
             
-            sDateipfadStateProgramPictureBox = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\AktuellerKartentyp.txt";
+            sDateipfadStateProgramPictureBox = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt";
             saProgramStatePictureBox = File.ReadAllLines(sDateipfadStateProgramPictureBox);
 
             int i;
             int.TryParse(saProgramStatePictureBox[0], out i);
 
-            sDateipfadStateProgramPictureBox = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\" + comboBox_KartenartAuwaehlen.Items[i].ToString() + ".txt";
+            sDateipfadStateProgramPictureBox = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.Items[i].ToString() + ".txt";
             saProgramStatePictureBox = File.ReadAllLines(sDateipfadStateProgramPictureBox);
             
             for (int i2 = 1; i2 < 18; i2++)
@@ -383,7 +383,7 @@ namespace AnkiWriting
 
             if (!comboBox_KartenartAuwaehlen.SelectedIndex.Equals(-1))
             {
-                sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\" + comboBox_KartenartAuwaehlen.SelectedItem.ToString() + ".txt";
+                sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.SelectedItem.ToString() + ".txt";
                 File.WriteAllText(sDateiPfadOeffnen, "");
 
                 for (int i = 0; i < lines.Length; i++)
@@ -397,7 +397,7 @@ namespace AnkiWriting
 
             if (!comboBox_KartenartAuwaehlen.SelectedItem.ToString().Equals("Jede Karte"))
             {
-                sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\Jede Karte.txt";
+                sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//Jede Karte.txt";
 
                 if (checkBox_Kartentyp.Checked == true)
                 {
@@ -426,7 +426,7 @@ namespace AnkiWriting
                 {
                     for (int i = 1; i < comboBox_KartenartAuwaehlen.Items.Count; i++)
                     {
-                        sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\" + comboBox_KartenartAuwaehlen.Items[i].ToString() + ".txt";
+                        sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.Items[i].ToString() + ".txt";
 
                         if (File.Exists(sDateiPfadOeffnen))
                         {
@@ -851,7 +851,7 @@ namespace AnkiWriting
 
         private void comboBox_KartenartAuwaehlen_SelectedIndexChanged(object sender, EventArgs e)
         {
-            sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Kartentypen\\" + comboBox_KartenartAuwaehlen.SelectedItem.ToString() + ".txt";
+            sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.SelectedItem.ToString() + ".txt";
 
             bool bReturn = File.Exists(sDateiPfadOeffnen);
 
@@ -1152,7 +1152,7 @@ namespace AnkiWriting
 
             form_Hauptfenster.CreateDeletedFiles();
 
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))

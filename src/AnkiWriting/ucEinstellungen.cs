@@ -23,7 +23,7 @@ namespace AnkiWriting
             pnlNav_Einstellungen.Width = button_Hinzufuegen.Width; //Ruft die Breite des Buttons, auf dem ein weißer Balken zur Navigation angezeigt wird auf.
             pnlNav_Einstellungen.Left = button_Hinzufuegen.Left; //Lässt den angezeigten Balken auch standartmäßig auf dem ersten Button anzeigen, also am oberen Fensterrand, und an der linken Seite.
 
-            sDateipfad = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
+            sDateipfad = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
             saProgramState = File.ReadAllLines(sDateipfad); //Liest die Zeilen der Datei ProgrammState aus und lädt sie in das Array saProgramState.
 
             if (saProgramState[0].Equals("Pink-Checked") == true) //Überprüft, ob der erste Eintrag der Datei den Wert Pink-Checked hat oder nicht.
@@ -65,7 +65,7 @@ namespace AnkiWriting
 
         private void button_Hinzufuegen_Click(object sender, EventArgs e)
         {
-            sDateipfad = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
+            sDateipfad = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
             saProgramState = File.ReadAllLines(sDateipfad); //Liest die Zeilen der Datei ProgrammState aus und lädt sie in das Array saProgramState.
 
             pnlNav_Einstellungen.Width = button_Hinzufuegen.Width;
@@ -132,7 +132,7 @@ namespace AnkiWriting
 
         private void button_Sprache_Click(object sender, EventArgs e)
         {
-            sDateipfad = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
+            sDateipfad = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
             saProgramState = File.ReadAllLines(sDateipfad); //Liest die Zeilen der Datei ProgrammState aus und lädt sie in das Array saProgramState.
 
             pnlNav_Einstellungen.Width = button_Sprache.Width;
@@ -171,7 +171,7 @@ namespace AnkiWriting
 
         private void button_Grafik_Click(object sender, EventArgs e)
         {
-            sDateipfad = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
+            sDateipfad = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
             saProgramState = File.ReadAllLines(sDateipfad); //Liest die Zeilen der Datei ProgrammState aus und lädt sie in das Array saProgramState.
 
             pnlNav_Einstellungen.Width = button_Grafik.Width;
@@ -224,7 +224,7 @@ namespace AnkiWriting
 
         private void button_Einstellungen_Erstellen_Click(object sender, EventArgs e)
         {
-            sDateipfad = Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
+            sDateipfad = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt"; //Ruft den Pfad der Datei auf, in der der derzeitige Status des Programmes resp. in diesem Fall die zuletzt aufgerufene Farbkombination ausgelesen.
             saProgramState = File.ReadAllLines(sDateipfad); //Liest die Zeilen der Datei ProgrammState aus und lädt sie in das Array saProgramState.
 
             pnlNav_Einstellungen.Width = button_Einstellungen_Erstellen.Width;

@@ -52,7 +52,7 @@ namespace AnkiWriting
             iRGBForeColor2 = 0;
             iRGBForeColor3 = 255;
 
-            sDateipfad = System.IO.Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt";
+            sDateipfad = System.IO.Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             System.IO.File.WriteAllText(sDateipfad, "Pink-Checked");
             ChangeColor();
         }
@@ -74,7 +74,7 @@ namespace AnkiWriting
             iRGBForeColor2 = 126;
             iRGBForeColor3 = 249;
 
-            sDateipfad = System.IO.Directory.GetCurrentDirectory() + "\\DO NOT CHANGE\\Programmstatus\\ProgramState.txt";
+            sDateipfad = System.IO.Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             System.IO.File.WriteAllText(sDateipfad, "Blue-Checked");
             ChangeColor();
 

@@ -36,7 +36,7 @@ namespace AnkiWriting
 
             Diagramm();
 
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -76,7 +76,7 @@ namespace AnkiWriting
             double deltaX, deltaY;
             string[] lines;
 
-            string DateipfadEingabeStatistik = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\Wort-Counter.txt";
+            string DateipfadEingabeStatistik = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//Wort-Counter.txt";
             lines = File.ReadAllLines(DateipfadEingabeStatistik);
 
             if (lines.Length > data.Length)

@@ -44,7 +44,7 @@ namespace AnkiWriting
             this.panel_Container.Controls.Clear(); //Container leeren
             this.panel_Container.Controls.Add(ucErstellen_Inst); //Container um den Inhalt des User-Control-Erstellen erweitern
 
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -104,7 +104,7 @@ namespace AnkiWriting
 
         private void button_Erstellen_Click(object sender, EventArgs e)
         {
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             ucErstellen.instanceOut_ucErstellen.ComboBox_InvisibleOut.SelectedIndex = 0;
@@ -190,7 +190,7 @@ namespace AnkiWriting
 
         private void button_Dateioeffnen_Click(object sender, EventArgs e)
         {
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -248,7 +248,7 @@ namespace AnkiWriting
 
         private void button_DateiSpeicherort_Click(object sender, EventArgs e)
         {
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -306,7 +306,7 @@ namespace AnkiWriting
 
         private void button_Statistiken_Click(object sender, EventArgs e)
         {
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -360,7 +360,7 @@ namespace AnkiWriting
 
         private void button_Einstellungen_Click(object sender, EventArgs e)
         {
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
             
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -414,7 +414,7 @@ namespace AnkiWriting
 
         private void button_Hilfe_Click(object sender, EventArgs e)
         {
-            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
             if (saProgramState[0].Equals("Pink-Checked"))
@@ -557,7 +557,7 @@ namespace AnkiWriting
 
         public static void CreateDeletedFiles()
         {
-            string sDateipfad_Create = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE";
+            string sDateipfad_Create = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE";
 
             if (!Directory.Exists(sDateipfad_Create))
             {
@@ -565,7 +565,7 @@ namespace AnkiWriting
                 bInitialisierungsdateiCreated = true;
             }
 
-            sDateipfad_Create = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus";
+            sDateipfad_Create = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus";
 
             if (!Directory.Exists(sDateipfad_Create))
             {
@@ -573,7 +573,7 @@ namespace AnkiWriting
                 bInitialisierungsdateiCreated = true;
             }
 
-            sDateipfad_Create = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Kartentypen";
+            sDateipfad_Create = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Kartentypen";
 
             if (!Directory.Exists(sDateipfad_Create))
             {
@@ -581,7 +581,7 @@ namespace AnkiWriting
                 bInitialisierungsdateiCreated = true;
             }
 
-            string sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Kartentypen\Jede Karte.txt";
+            string sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Kartentypen//Jede Karte.txt";
 
             if (!File.Exists(sDateipfad_Create_2))
             {
@@ -596,7 +596,7 @@ namespace AnkiWriting
                 bInitialisierungsdateiCreated = true;
             }
 
-            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\AktuellerKartentyp.txt";
+            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt";
 
             if (!File.Exists(sDateipfad_Create_2))
             {
@@ -604,28 +604,28 @@ namespace AnkiWriting
                 bInitialisierungsdateiCreated = true;
             }
 
-            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ProgramState.txt";
+            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
 
             if (!File.Exists(sDateipfad_Create_2))
             {
                 File.WriteAllText(sDateipfad_Create_2, "Blue-Checked");
                 bInitialisierungsdateiCreated = true;
             }
-            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\Programm-Ausfuerungs-Counter.txt";
+            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//Programm-Ausfuerungs-Counter.txt";
 
             if (!File.Exists(sDateipfad_Create_2))
             {
                 File.WriteAllText(sDateipfad_Create_2, "2");
                 bInitialisierungsdateiCreated = true;
             }
-            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\Wort-Counter.txt";
+            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//Wort-Counter.txt";
 
             if (!File.Exists(sDateipfad_Create_2))
             {
                 File.WriteAllText(sDateipfad_Create_2, "");
                 bInitialisierungsdateiCreated = true;
             }
-            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"\DO NOT CHANGE\Programmstatus\ucEinstellungen_Hinzufuegen_ProgramState.txt";
+            sDateipfad_Create_2 = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ucEinstellungen_Hinzufuegen_ProgramState.txt";
 
             if (!File.Exists(sDateipfad_Create_2))
             {
