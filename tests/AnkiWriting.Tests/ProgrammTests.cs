@@ -107,6 +107,11 @@ namespace AnkiWriting.Tests
                 Color achse = bild.GetPixel(40, iHoehe / 2);
                 Assert.Equal(achse, bild.GetPixel(iBreite - 20, (int)(iHoehe - (35 + dProKarte * 10))));
                 Assert.NotEqual(achse, bild.GetPixel(iBreite - 20, (int)(iHoehe - (35 + dProKarte * 5))));
+
+                //Nach der ersten Programmausführung gibt es nur einen Punkt: er liegt auf der y-Achse, oben.
+                File.WriteAllLines(Pfad("Programmstatus/Wort-Counter.txt"), new[] { "4" });
+                Klicke(hauptfenster, "button_Statistiken");
+                Assert.Equal(achse, ((Bitmap)diagramm.Image).GetPixel(42, 20));
             });
         }
 

@@ -140,7 +140,7 @@ namespace AnkiWriting
             int deltaTop = 20;
 
 
-            deltaX = (double)(scvMaxX - DistanceChartToXEdge - deltaRight) / (dataLength - 1);     // Δx (= Strecke bezgl. Diagramm) zwischen zwei aufeinander folgenden Datenpunkten
+            deltaX = (double)(scvMaxX - DistanceChartToXEdge - deltaRight) / Math.Max(dataLength - 1, 1);     // Δx (= Strecke bezgl. Diagramm) zwischen zwei aufeinander folgenden Datenpunkten
             deltaY = (double)(scvMaxY - DistanceChartToYEdge - deltaTop) / ymax;                    // Δy (= Strecke bezgl. Diagramm) zwischen zwei aufeinander folgenden Datenpunkten
 
             xscv = DistanceChartToXEdge;
