@@ -38,6 +38,7 @@ namespace AnkiWriting.Tests
                 }
 
                 Directory.SetCurrentDirectory(Arbeitsverzeichnis);
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Arbeitsverzeichnis); //Monos Dateidialoge starten sonst in ~/Desktop, wenn ihr letzter Ordner fehlt
 
                 Thread thread = new Thread(() => { foreach (Action aufgabe in aufgaben.GetConsumingEnumerable()) aufgabe(); });
                 thread.SetApartmentState(ApartmentState.STA);
