@@ -123,6 +123,13 @@ namespace AnkiWriting
             int i;
             int.TryParse(saProgramStatePictureBox[0], out i);
 
+            // Zeigt die gespeicherte Nummer nach dem Löschen eines Kartentyps in "Hinzufügen" hinter die Liste oder auf einen Kartentyp ohne Datei, wird "Jede Karte" geladen
+            if (i < 0 || i >= comboBox_KartenartAuwaehlen.Items.Count || !File.Exists(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.Items[i] + ".txt"))
+            {
+                i = 0;
+                File.WriteAllText(sDateipfadStateProgramPictureBox, "0");
+            }
+
             sDateipfadStateProgramPictureBox = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.Items[i].ToString() + ".txt";
             saProgramStatePictureBox = File.ReadAllLines(sDateipfadStateProgramPictureBox);
             
@@ -330,7 +337,8 @@ namespace AnkiWriting
         private void button_speichern_Click(object sender, EventArgs e)
         {
             string sPath = comboBox_KartenartAuwaehlen.SelectedIndex.ToString();
-            File.WriteAllText(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt", sPath);
+            if (comboBox_KartenartAuwaehlen.SelectedIndex != -1)
+                File.WriteAllText(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt", sPath);
 
             string[] lines = new string[21];
 
@@ -395,7 +403,7 @@ namespace AnkiWriting
                 }
             }
 
-            if (!comboBox_KartenartAuwaehlen.SelectedItem.ToString().Equals("Jede Karte"))
+            if (comboBox_KartenartAuwaehlen.SelectedIndex != -1 && !comboBox_KartenartAuwaehlen.SelectedItem.ToString().Equals("Jede Karte"))
             {
                 sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//Jede Karte.txt";
 
@@ -420,7 +428,7 @@ namespace AnkiWriting
                 }
             }
             
-            if (comboBox_KartenartAuwaehlen.SelectedItem.ToString().Equals("Jede Karte"))
+            if (comboBox_KartenartAuwaehlen.SelectedIndex != -1 && comboBox_KartenartAuwaehlen.SelectedItem.ToString().Equals("Jede Karte"))
             {
                 if (checkBox_Kartentyp.Checked == true)
                 {
@@ -521,6 +529,8 @@ namespace AnkiWriting
                 saProgramStatePictureBox[15] = comboBox_Comment.SelectedIndex.ToString();
                 saProgramStatePictureBox[16] = comboBox_Synonym.SelectedIndex.ToString();
                 saProgramStatePictureBox[17] = comboBox_Antonym.SelectedIndex.ToString();
+
+                File.WriteAllText(saveFileDialog1.FileName, "");
 
                 for (int i = 0; i < saProgramStatePictureBox.Length; i++)
                 {
@@ -851,7 +861,7 @@ namespace AnkiWriting
 
         private void comboBox_KartenartAuwaehlen_SelectedIndexChanged(object sender, EventArgs e)
         {
-            sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.SelectedItem.ToString() + ".txt";
+            sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.SelectedItem + ".txt";
 
             bool bReturn = File.Exists(sDateiPfadOeffnen);
 

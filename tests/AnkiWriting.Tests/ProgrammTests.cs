@@ -259,6 +259,33 @@ namespace AnkiWriting.Tests
 
                 seite.button_ZuruecksetzenOut.PerformClick();
                 Assert.Equal(new[] { "Kanji", "Wortart", "Hiragana/Katakana", "Deutsch" }, new[] { seite.comboBox_Reading1Out.Text, seite.comboBox_Reading2Out.Text, seite.comboBox_Reading3Out.Text, seite.comboBox_MeaningOut.Text });
+
+                //Löscht "Hinzufügen" den gewählten Kartentyp, ist keiner gewählt: speichern behält AktuellerKartentyp.txt.
+                kartentyp.SelectedItem = "Adverb";
+                ((Button)form_Hauptfenster.ucEinstellungen_Inst.Controls["button_Hinzufuegen"]).PerformClick();
+                ComboBox kartentypen = Finde<ComboBox>(hauptfenster, "comboBox_Kartentyp");
+                kartentypen.SelectedItem = "Adverb";
+                Klicke(hauptfenster, "button_Löschen_ComboBox");
+                Klicke(hauptfenster, "button_speichern");
+                Assert.Equal(-1, kartentyp.SelectedIndex);
+                Klicke(hauptfenster, "button_Einstellungen_Erstellen");
+                seite.button_speichernOut.PerformClick();
+                Assert.Equal(kartentyp.Items.IndexOf("Nomen").ToString(), File.ReadAllText(Pfad("Programmstatus/AktuellerKartentyp.txt")));
+
+                //Beim nächsten Start zeigt die gespeicherte Nummer auf einen Kartentyp ohne Datei: die Seite lädt "Jede Karte".
+                kartentypen.Items.Add("Adverb");
+                ((Button)form_Hauptfenster.ucEinstellungen_Inst.Controls["button_Hinzufuegen"]).PerformClick();
+                Klicke(hauptfenster, "button_speichern");
+                File.WriteAllText(Pfad("Programmstatus/AktuellerKartentyp.txt"), kartentyp.Items.IndexOf("Adverb").ToString());
+                using (Form naechsterStart = new Form())
+                {
+                    ucEinstellungen_Erstellen neu = new ucEinstellungen_Erstellen();
+                    ucEinstellungen_Erstellen.instanceOut_ucEinstellungen_Erstellen = seite;
+                    naechsterStart.Controls.Add(neu);
+                    naechsterStart.Show();
+                    Assert.Equal("Jede Karte", neu.comboBox_KartenartAuwaehlenOut.SelectedItem);
+                }
+
                 ucEinstellungen_Erstellen.bNochNichtGespeichertErstellen = false;
                 Klicke(hauptfenster, "button_Erstellen");
             }, dialog => dialog.DialogResult = DialogResult.Yes);
@@ -268,6 +295,7 @@ namespace AnkiWriting.Tests
         public void Einstellungen_Erstellen_exportiert_und_importiert_einen_Kartentyp_und_warnt_beim_Wechsel_ohne_Speichern()
         {
             string datei = Path.Combine(Arbeitsverzeichnis, "Export" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllLines(datei, Enumerable.Repeat("9", 18)); //wird überschrieben
 
             Ausfuehren(() =>
             {
@@ -295,7 +323,13 @@ namespace AnkiWriting.Tests
 
                 ucEinstellungen_Erstellen.bNochNichtGespeichertErstellen = false;
                 Klicke(hauptfenster, "button_Erstellen");
-            }, dialog => DateiWaehlen(dialog, datei));
+            }, dialog =>
+            {
+                if (dialog.Controls.OfType<Label>().Any(l => l.Text.Equals("File name:")))
+                    dialog.BeginInvoke((Action)(() => DateiWaehlen(dialog, datei))); //nach dem Timer, damit er die Frage nach dem Überschreiben beantwortet
+                else
+                    dialog.DialogResult = DialogResult.OK;
+            });
         }
 
         [Fact]

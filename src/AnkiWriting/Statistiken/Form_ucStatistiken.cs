@@ -34,8 +34,6 @@ namespace AnkiWriting
 
             form_Hauptfenster.CreateDeletedFiles();
 
-            Diagramm();
-
             sDateipfadStateProgram = Directory.GetCurrentDirectory() + @"//DO NOT CHANGE//Programmstatus//ProgramState.txt";
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
@@ -60,6 +58,8 @@ namespace AnkiWriting
                 iRGBForeColor2 = System.Convert.ToInt32("7E", 16);
                 iRGBForeColor3 = System.Convert.ToInt32("F9", 16);
             }
+
+            Diagramm();
         }
 
 
