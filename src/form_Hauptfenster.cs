@@ -143,15 +143,15 @@ namespace AnkiWriting
                 button_Einstellungen.BackColor = Color.FromArgb(24, 30, 54);
 
                 ucErstellen_Inst.BackColor = Color.FromArgb(46, 51, 73);
-                ((Button)ucErstellen_Inst.Controls.Find("button_Ok", true)[0]).ForeColor = Color.FromArgb(0, 126, 249);
+                ucErstellen_Inst.Controls.Find("button_Ok", true)[0].ForeColor = Color.FromArgb(0, 126, 249);
 
                 for (int iZaehlerCheckboxSchriftfarbe = 0; iZaehlerCheckboxSchriftfarbe < ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlerCheckboxSchriftfarbe++)
                 {
-                    ((CheckBox)ucErstellen_Inst.Controls.Find("checkBox" + (iZaehlerCheckboxSchriftfarbe + 1), true)[0]).ForeColor = Color.FromArgb(0, 126, 249);
+                    ucErstellen_Inst.Controls.Find("checkBox" + (iZaehlerCheckboxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(0, 126, 249);
                 }
                 for (int iZaehlercomboBoxSchriftfarbe = 0; iZaehlercomboBoxSchriftfarbe <= ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlercomboBoxSchriftfarbe++)
                 {
-                    ((ComboBox)ucErstellen_Inst.Controls.Find("comboBox" + (iZaehlercomboBoxSchriftfarbe + 1), true)[0]).ForeColor = Color.FromArgb(0, 126, 249);
+                    ucErstellen_Inst.Controls.Find("comboBox" + (iZaehlercomboBoxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(0, 126, 249);
                 }
 
             }
@@ -163,19 +163,19 @@ namespace AnkiWriting
             this.button_Hilfe.BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
 
             ucErstellen_Inst.BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
-            ((Button)ucErstellen_Inst.Controls.Find("button_Ok", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            ucErstellen_Inst.Controls.Find("button_Ok", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
 
             for (int iZaehlerCheckboxSchriftfarbe = 0; iZaehlerCheckboxSchriftfarbe < ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlerCheckboxSchriftfarbe++)
             {
-                ((CheckBox)ucErstellen_Inst.Controls.Find("checkBox" + (iZaehlerCheckboxSchriftfarbe + 1), true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+                ucErstellen_Inst.Controls.Find("checkBox" + (iZaehlerCheckboxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
             }
             for (int iZaehlercomboBoxSchriftfarbe = 0; iZaehlercomboBoxSchriftfarbe <= ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlercomboBoxSchriftfarbe++)
             {
-                ((ComboBox)ucErstellen_Inst.Controls.Find("comboBox" + (iZaehlercomboBoxSchriftfarbe + 1), true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+                ucErstellen_Inst.Controls.Find("comboBox" + (iZaehlercomboBoxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
             }
             for (int iZaehlertextboxSchriftfarbe = 0; iZaehlertextboxSchriftfarbe < ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlertextboxSchriftfarbe++)
             {
-                ((TextBox)ucErstellen_Inst.Controls.Find("textBox" + (iZaehlertextboxSchriftfarbe + 1), true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+                ucErstellen_Inst.Controls.Find("textBox" + (iZaehlertextboxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
             }
 
             this.pnlNav.Visible = true; //pnlNav ist nun sichtbar
@@ -399,7 +399,7 @@ namespace AnkiWriting
             this.button_DateiSpeicherort.BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
             this.button_Hilfe.BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
 
-            ((Panel)ucEinstellungen_Inst.Controls.Find("panel_Container_Einstellungen",true)[0]).BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
+            ucEinstellungen_Inst.Controls.Find("panel_Container_Einstellungen",true)[0].BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
 
             this.pnlNav.Visible = true; //pnlNav ist nun sichtbar
             this.pnlNav.Height = this.button_Einstellungen.Height;

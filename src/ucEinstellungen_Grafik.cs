@@ -100,40 +100,40 @@ namespace AnkiWriting
             // Auch die Farbe der anderen UserControls wird angepasst
             ucEinstellungen_Erstellen.instanceOut_ucEinstellungen_Erstellen.BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
 
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Erstellen", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Dateioeffnen", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_DateiSpeicherort", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Statistiken", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Erstellen", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Dateioeffnen", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_DateiSpeicherort", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Statistiken", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
 
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Erstellen", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Dateioeffnen", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_DateiSpeicherort", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Statistiken", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_X", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Erstellen", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Dateioeffnen", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_DateiSpeicherort", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Statistiken", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_X", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
 
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Hinzufuegen", true)[0]).BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Sprache", true)[0]).BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Grafik", true)[0]).BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen_Erstellen", true)[0]).BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Hinzufuegen", true)[0].BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Sprache", true)[0].BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Grafik", true)[0].BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen_Erstellen", true)[0].BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
 
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Hinzufuegen", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Sprache", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Grafik", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen_Erstellen", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Hinzufuegen", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Sprache", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Grafik", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen_Erstellen", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
 
-            ((System.Windows.Forms.Panel)frmCurrentlyOpen_Grafik.Controls.Find("panel_Menue", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Panel)frmCurrentlyOpen_Grafik.Controls.Find("panel_Anki", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Panel)frmCurrentlyOpen_Grafik.Controls.Find("panel_Balken", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Panel)frmCurrentlyOpen_Grafik.Controls.Find("pnlNav", true)[0]).BackColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
-            ((System.Windows.Forms.Panel)frmCurrentlyOpen_Grafik.Controls.Find("pnlNav_Einstellungen", true)[0]).BackColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("panel_Menue", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("panel_Anki", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("panel_Balken", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("pnlNav", true)[0].BackColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("pnlNav_Einstellungen", true)[0].BackColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
 
-            ((System.Windows.Forms.Label)frmCurrentlyOpen_Grafik.Controls.Find("label_AnkiWriting", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Label)frmCurrentlyOpen_Grafik.Controls.Find("label_AnkiWriting", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("label_AnkiWriting", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("label_AnkiWriting", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
             
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Grafik", true)[0]).BackColor = Color.DarkSlateBlue;
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen", true)[0]).BackColor = Color.DarkSlateBlue;
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Grafik", true)[0].BackColor = Color.DarkSlateBlue;
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Einstellungen", true)[0].BackColor = Color.DarkSlateBlue;
 
             // UserControl: "Erstellen"
             // Farbe der "label1" - "label25" jedes Mal ändern
@@ -273,8 +273,8 @@ namespace AnkiWriting
             ucHilfe.ucHilfe_Inst.BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
 
             // Hilfe Taste anpassen
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Hilfe", true)[0]).BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
-            ((System.Windows.Forms.Button)frmCurrentlyOpen_Grafik.Controls.Find("button_Hilfe", true)[0]).ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Hilfe", true)[0].BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+            frmCurrentlyOpen_Grafik.Controls.Find("button_Hilfe", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
 
         }
 

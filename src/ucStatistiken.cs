@@ -69,7 +69,6 @@ namespace AnkiWriting
             int[] data = new int[100];
             
             
-            Random rand = new Random();  // Erzeugung des Zufallsgenerators
             double x, y, xscv, yscv;
             int dataLength = data.Length;
             int stepX, stepY, r, s,t;
@@ -223,8 +222,7 @@ namespace AnkiWriting
                 x = DistanceChartToXEdge + i * deltaX * dataLength / stepX;
                 y = scvMaxY - DistanceChartToYEdge;
                 _gCanvas.DrawLine(ObjectPenLightBlue, (int)x, (int)y, (int)x, (int)y + 5);
-                int intAChsenBeschriftung = (int)(i * s);
-                string stringAChsenBeschriftungData = intAChsenBeschriftung.ToString();
+                string stringAChsenBeschriftungData = (i * s).ToString();
                 _gCanvas.DrawString(stringAChsenBeschriftungData, FontArial10, ObjectBrushLightBlue, (int)(x - 10 * stringAChsenBeschriftungData.Length / 2 - 3), (int)(y + 19 - FontArial10.Height / 2));
             }
 
@@ -232,42 +230,42 @@ namespace AnkiWriting
             // Achse vertikal
             if (ymax <= 10)
             {
-                stepY = (int)ymax;
+                stepY = ymax;
                 t = 1;
             }
             else if (ymax <= 20)  // von 11 bis 20 
             {
-                stepY = (int)ymax / 2;
+                stepY = ymax / 2;
                 t = 2;
             }
             else if (ymax <= 50)
             {
-                stepY = (int)ymax / 5;
+                stepY = ymax / 5;
                 t = 5;
             }
             else if (ymax <= 100)
             {
-                stepY = (int)ymax / 10;
+                stepY = ymax / 10;
                 t = 10;
             }
             else if (ymax <= 200)
             {
-                stepY = (int)ymax / 20;
+                stepY = ymax / 20;
                 t = 20;
             }
             else if (ymax <= 500)
             {
-                stepY = (int)ymax / 50;
+                stepY = ymax / 50;
                 t = 50;
             }
             else if (ymax <= 1000)
             {
-                stepY = (int)ymax / 100;
+                stepY = ymax / 100;
                 t = 100;
             }
             else
             {
-                stepY = (int)ymax / 1000;
+                stepY = ymax / 1000;
                 t = 1000;
             }
 
@@ -278,8 +276,7 @@ namespace AnkiWriting
                 x = DistanceChartToXEdge;
                 y = (scvMaxY - (DistanceChartToYEdge + i * deltaY));
                 _gCanvas.DrawLine(ObjectPenLightBlue, (int)x, (int)y, (int)x - 5, (int)y);
-                int intAChsenBeschriftung = (int)(t * i);
-                string stringAChsenBeschriftungData = intAChsenBeschriftung.ToString();
+                string stringAChsenBeschriftungData = (t * i).ToString();
                 _gCanvas.DrawString(stringAChsenBeschriftungData, FontArial10, ObjectBrushLightBlue, (int)(x - 10 * stringAChsenBeschriftungData.Length - 12), (int)(y + 2 - FontArial10.Height / 2));
             }
 
