@@ -863,9 +863,7 @@ namespace AnkiWriting
         {
             sDateiPfadOeffnen = Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Kartentypen//" + comboBox_KartenartAuwaehlen.SelectedItem + ".txt";
 
-            bool bReturn = File.Exists(sDateiPfadOeffnen);
-
-            if(bReturn == true)
+            if (File.Exists(sDateiPfadOeffnen))
             {
                 // hole aktueller Programmstatus
                 saProgramStatePictureBox = File.ReadAllLines(sDateiPfadOeffnen);

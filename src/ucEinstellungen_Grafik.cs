@@ -90,8 +90,7 @@ namespace AnkiWriting
         private void ChangeColor()
         {          
             // "Oberste" Form wird gesucht.
-            Panel pnl = Parent as Panel;
-            Form frmCurrentlyOpen_Grafik = pnl.TopLevelControl as Form;
+            Form frmCurrentlyOpen_Grafik = Parent.TopLevelControl as Form;
 
             // Alle Elemente des UserControls ändern
             Parent.Parent.BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
