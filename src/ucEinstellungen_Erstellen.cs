@@ -257,10 +257,10 @@ namespace AnkiWriting
 
             bFormGeload = true;
 
-            string sPath = File.ReadAllText(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt");
-            int sIndex;
-            int.TryParse(sPath, out sIndex);
-            comboBox_KartenartAuwaehlen.SelectedIndex = sIndex;
+            string sAktuellerKartentyp = File.ReadAllText(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt");
+            int iAktuellerKartentyp;
+            int.TryParse(sAktuellerKartentyp, out iAktuellerKartentyp);
+            comboBox_KartenartAuwaehlen.SelectedIndex = iAktuellerKartentyp;
 
             SelectChangedEventReaktivieren();
 
@@ -336,9 +336,9 @@ namespace AnkiWriting
 
         private void button_speichern_Click(object sender, EventArgs e)
         {
-            string sPath = comboBox_KartenartAuwaehlen.SelectedIndex.ToString();
+            string sAktuellerKartentyp = comboBox_KartenartAuwaehlen.SelectedIndex.ToString();
             if (comboBox_KartenartAuwaehlen.SelectedIndex != -1)
-                File.WriteAllText(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt", sPath);
+                File.WriteAllText(Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//AktuellerKartentyp.txt", sAktuellerKartentyp);
 
             string[] lines = new string[21];
 

@@ -33,10 +33,10 @@ namespace AnkiWriting
         private int iRGBForeColor3;
         private int[] iStringToInt = new int[100];
         private string sAusgabe = "";
-        private int j = 1;
-        private int h = 1;
-        private int x = 1;
-        private int z = 1;
+        private int iZaehlerAuswahl = 1;
+        private int iZaehlerKartentyp = 1;
+        private int iZeileLaden = 1;
+        private int iZeileSpeichern = 1;
 
         public ucEinstellungen_Hinzufuegen()
         {
@@ -121,16 +121,16 @@ namespace AnkiWriting
             sDateipfadStateProgram = (Directory.GetCurrentDirectory() + "//DO NOT CHANGE//Programmstatus//ucEinstellungen_Hinzufuegen_ProgramState.txt");
             saProgramState = File.ReadAllLines(sDateipfadStateProgram);
 
-            while (saProgramState[x] != ".")
+            while (saProgramState[iZeileLaden] != ".")
             {
-                comboBox_Auswahlmoeglichkeiten.Items.Add(saProgramState[x]);
-                x++;
+                comboBox_Auswahlmoeglichkeiten.Items.Add(saProgramState[iZeileLaden]);
+                iZeileLaden++;
             }
-            x++;
+            iZeileLaden++;
 
-            if (x != saProgramState.Length)
+            if (iZeileLaden != saProgramState.Length)
             {
-                for (int i = x; i < saProgramState.Length; i++)
+                for (int i = iZeileLaden; i < saProgramState.Length; i++)
                 {
                     comboBox_Kartentyp.Items.Add(saProgramState[i]);
                 }
@@ -145,8 +145,8 @@ namespace AnkiWriting
         private void button_Auswahl_Hinzufuegen_Click(object sender, EventArgs e)
         {
             comboBox_Auswahlmoeglichkeiten.Items.Add(textBox_Auswahlmoeglichkeiten.Text);
-            saProgramStateOut[j] = textBox_Auswahlmoeglichkeiten.Text;
-            j++;
+            saProgramStateOut[iZaehlerAuswahl] = textBox_Auswahlmoeglichkeiten.Text;
+            iZaehlerAuswahl++;
             bNochNichtGespeichertHinzufuegen = true;
         }
 
@@ -167,13 +167,13 @@ namespace AnkiWriting
             saProgramState = (from object ComboBoxItem in comboBox_Auswahlmoeglichkeiten.Items
                               select ComboBoxItem.ToString()).ToArray();
 
-            z = 0;
-            while (z < saProgramState.Length)
+            iZeileSpeichern = 0;
+            while (iZeileSpeichern < saProgramState.Length)
             {
-                File.AppendAllText(sDateipfadStateProgram, saProgramState[z] + "\r\n");
-                z++;
+                File.AppendAllText(sDateipfadStateProgram, saProgramState[iZeileSpeichern] + "\r\n");
+                iZeileSpeichern++;
             }
-            z++;
+            iZeileSpeichern++;
             File.AppendAllText(sDateipfadStateProgram, ".\r\n");
 
             saProgramState = (from object ComboBoxItem in comboBox_Kartentyp.Items
@@ -390,8 +390,8 @@ namespace AnkiWriting
         private void button_Hinzufuegen_Kartentyp_Click(object sender, EventArgs e)
         {
             comboBox_Kartentyp.Items.Add(textBox_Kartentyp.Text);
-            saProgramStateOut_Kartentyp[h] = textBox_Kartentyp.Text;
-            h++;
+            saProgramStateOut_Kartentyp[iZaehlerKartentyp] = textBox_Kartentyp.Text;
+            iZaehlerKartentyp++;
 
             bNochNichtGespeichertHinzufuegen = true;
         }
