@@ -138,20 +138,20 @@ namespace AnkiWriting
                 iRGBForeColor2 = 126;
                 iRGBForeColor3 = 249;
 
-                button_Dateioeffnen.BackColor = Color.FromArgb(24, 30, 54);
-                button_Statistiken.BackColor = Color.FromArgb(24, 30, 54);
-                button_Einstellungen.BackColor = Color.FromArgb(24, 30, 54);
+                button_Dateioeffnen.BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+                button_Statistiken.BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
+                button_Einstellungen.BackColor = Color.FromArgb(iRGBDarkColor1, iRGBDarkColor2, iRGBDarkColor3);
 
-                ucErstellen_Inst.BackColor = Color.FromArgb(46, 51, 73);
-                ucErstellen_Inst.Controls.Find("button_Ok", true)[0].ForeColor = Color.FromArgb(0, 126, 249);
+                ucErstellen_Inst.BackColor = Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3);
+                ucErstellen_Inst.Controls.Find("button_Ok", true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
 
                 for (int iZaehlerCheckboxSchriftfarbe = 0; iZaehlerCheckboxSchriftfarbe < ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlerCheckboxSchriftfarbe++)
                 {
-                    ucErstellen_Inst.Controls.Find("checkBox" + (iZaehlerCheckboxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(0, 126, 249);
+                    ucErstellen_Inst.Controls.Find("checkBox" + (iZaehlerCheckboxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
                 }
                 for (int iZaehlercomboBoxSchriftfarbe = 0; iZaehlercomboBoxSchriftfarbe <= ucEinstellungen_Hinzufuegen.instanceOut_ucEinstellungen_Hinzufuegen.comboBox_AnzahlComboBoxenOut.SelectedIndex; iZaehlercomboBoxSchriftfarbe++)
                 {
-                    ucErstellen_Inst.Controls.Find("comboBox" + (iZaehlercomboBoxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(0, 126, 249);
+                    ucErstellen_Inst.Controls.Find("comboBox" + (iZaehlercomboBoxSchriftfarbe + 1), true)[0].ForeColor = Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3);
                 }
 
             }
