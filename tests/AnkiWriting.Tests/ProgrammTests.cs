@@ -10,7 +10,7 @@ using static AnkiWriting.Tests.Oberflaeche;
 namespace AnkiWriting.Tests
 {
     /// <summary>
-    /// Ein Test je Aufgabe des Programmes (shared/JOBS.md), durch das Hauptfenster, wie Program.Main es startet.
+    /// Ein Test je Aufgabe des Programmes, durch das Hauptfenster, wie Program.Main es startet.
     /// </summary>
     public class ProgrammTests
     {
