@@ -603,6 +603,7 @@ namespace AnkiWriting
 
         private void comboBox_Transitivity_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Transitivity.SelectedIndex == -1) return; //Mono meldet das Entfernen des gewählten Items ohne Auswahl.
             sTransitivityChanged = comboBox_Transitivity.SelectedItem.ToString();
 
             if (sTransitivityChanged.Equals("Empty"))
@@ -623,6 +624,7 @@ namespace AnkiWriting
 
         private void comboBox_ChapterNumber_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_ChapterNumber.SelectedIndex == -1) return;
             sChapterNumberChanged = comboBox_ChapterNumber.SelectedItem.ToString();
 
             if (sChapterNumberChanged.Equals("Empty"))
@@ -639,6 +641,7 @@ namespace AnkiWriting
 
         private void comboBox_Meaning_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Meaning.SelectedIndex == -1) return;
             sMeaningChanged = comboBox_Meaning.SelectedItem.ToString();
 
             if (sMeaningChanged.Equals("Empty"))
@@ -659,6 +662,7 @@ namespace AnkiWriting
 
         private void comboBox_Usage_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Usage.SelectedIndex == -1) return;
             sUsageChanged = comboBox_Usage.SelectedItem.ToString();
 
             if (sUsageChanged.Equals("Empty"))
@@ -679,6 +683,7 @@ namespace AnkiWriting
 
         private void comboBox_Comment_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Comment.SelectedIndex == -1) return;
             sCommentChanged = comboBox_Comment.SelectedItem.ToString();
 
             if (sCommentChanged.Equals("Empty"))
@@ -699,6 +704,7 @@ namespace AnkiWriting
 
         private void comboBox_Synonym_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Synonym.SelectedIndex == -1) return;
             sSynonymChanged = comboBox_Synonym.SelectedItem.ToString();
             if (sSynonymChanged.Equals("Empty"))
             {
@@ -713,6 +719,7 @@ namespace AnkiWriting
 
         private void comboBox_Antonym_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Antonym.SelectedIndex == -1) return;
             sAntonymChanged = comboBox_Antonym.SelectedItem.ToString();
 
             if (sAntonymChanged.Equals("Empty"))
@@ -728,6 +735,7 @@ namespace AnkiWriting
 
         private void comboBox_Reading1_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Reading1.SelectedIndex == -1) return;
             sReading1Changed = comboBox_Reading1.SelectedItem.ToString();
             if (sReading1Changed.Equals("Empty"))
             {
@@ -747,6 +755,7 @@ namespace AnkiWriting
 
         private void comboBox_Reading2_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Reading2.SelectedIndex == -1) return;
             sReading2Changed = comboBox_Reading2.SelectedItem.ToString();
             if (sReading2Changed.Equals("Empty"))
             {
@@ -766,6 +775,7 @@ namespace AnkiWriting
 
         private void comboBox_Reading3_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Reading3.SelectedIndex == -1) return;
             sReading3Changed = comboBox_Reading3.SelectedItem.ToString();
 
             if (sReading3Changed.Equals("Empty"))
@@ -786,6 +796,7 @@ namespace AnkiWriting
 
         private void comboBox_Group_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (comboBox_Group.SelectedIndex == -1) return;
             sGroupChanged = comboBox_Group.SelectedItem.ToString();
 
             if (sGroupChanged.Equals("Empty"))

@@ -214,6 +214,25 @@ namespace AnkiWriting.Tests
                 Assert.DoesNotContain("Lesung", ucErstellen.instanceOut_ucErstellen.combobox1Out.Items.Cast<object>());
                 Assert.DoesNotContain("Lesung", ucEinstellungen_Erstellen.instanceOut_ucEinstellungen_Erstellen.comboBox_MeaningOut.Items.Cast<object>());
 
+                //Der in Einstellungen → Erstellen gezeigte Kartentyp nutzt das gelöschte Feld als Comment.
+                ucEinstellungen_Erstellen seite = ucEinstellungen_Erstellen.instanceOut_ucEinstellungen_Erstellen;
+                felder.Items.Add("Beispielsatz");
+                Klicke(hauptfenster, "button_speichern");
+                Klicke(hauptfenster, "button_Einstellungen_Erstellen");
+                seite.comboBox_KartenartAuwaehlenOut.SelectedItem = "Jede Karte";
+                seite.comboBox_CommentOut.SelectedItem = "Beispielsatz";
+                seite.button_speichernOut.PerformClick();
+                string gezeigt = Pfad("Kartentypen/Jede Karte.txt");
+                Assert.Equal("5", File.ReadAllLines(gezeigt)[15]);
+                ((Button)form_Hauptfenster.ucEinstellungen_Inst.Controls["button_Hinzufuegen"]).PerformClick();
+                felder.SelectedItem = "Beispielsatz";
+                Klicke(hauptfenster, "button_Löschen_ComboBox");
+                Klicke(hauptfenster, "button_speichern");
+                Assert.Equal("Achtung!", Dialoge.Last());
+                Assert.Equal("0", File.ReadAllLines(gezeigt)[15]);
+                Assert.Equal("Empty", seite.comboBox_CommentOut.Text);
+                seite.button_speichernOut.PerformClick();
+
                 felder.Items.Add("Lesung");
                 Klicke(hauptfenster, "button_Zuruecksetzen");
                 Assert.Equal(new object[] { "Kanji", "Hiragana/Katakana", "Wortart", "Deutsch" }, felder.Items.Cast<object>());
