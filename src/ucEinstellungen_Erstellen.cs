@@ -308,9 +308,9 @@ namespace AnkiWriting
                 iTransitivityEmpty = 16;
                 iUsageEmpty = 16;
                 iCommentEmpty = 16;
-            }
 
-            bNochNichtGespeichertErstellen = true;
+                bNochNichtGespeichertErstellen = true;
+            }
         }
 
         private void button_HilfeAnzeigen_Click(object sender, EventArgs e)
@@ -1076,6 +1076,10 @@ namespace AnkiWriting
                     {
                         bMessageBoxNichtMehrAnzeigen = true;
                     }
+                    else
+                    {
+                        comboBox_KartenartAuwaehlen.DroppedDown = false; // Bei "Nein"/"Abbrechen" wird der Kartentyp nicht gewechselt
+                    }
                 }
             }
         }
@@ -1634,6 +1638,11 @@ namespace AnkiWriting
                 _gCanvas.DrawLine(ObjectPenWhite, 0, iHeight - 1, iWidth - 1, iHeight - 1);
 
                 pictureBox1.Image = _bitmCanvas;
+
+                SolidObjectBrushWhite.Dispose();
+                drawFontReading1.Dispose();
+                drawFontComment.Dispose();
+                drawFontTransitivity.Dispose();
             }
             else
             {
@@ -1737,6 +1746,11 @@ namespace AnkiWriting
                 _gCanvas.DrawLine(ObjectPenWhite, 0, iHeight - 1, iWidth - 1, iHeight - 1);
 
                 pictureBox1.Image = _bitmCanvas;
+
+                SolidObjectBrushWhite.Dispose();
+                drawFontReading1.Dispose();
+                drawFontComment.Dispose();
+                drawFontTransitivity.Dispose();
             }
         }
 
@@ -1863,7 +1877,7 @@ namespace AnkiWriting
 
                 _gCanvas.DrawLine(ObjectPenWhite, (int)dTop, (int)dLeft, (int)dWidth, (int)dHeight);
 
-                dWidth = iWidth / 2 - TextRenderer.MeasureText(sMeaningChanged, drawFontMeaning).Width / 2;
+                dWidth = iWidth / 2 - TextRenderer.MeasureText(sMeaning, drawFontMeaning).Width / 2;
                 dHeight = 25;
                 _gCanvas.DrawString(sMeaning, drawFontMeaning, SolidObjectBrushWhite, (int)dWidth, (int)dHeight);
 

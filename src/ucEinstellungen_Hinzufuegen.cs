@@ -381,7 +381,7 @@ namespace AnkiWriting
                     File.Delete(sDateiPfadOeffnen);
                 }
                 comboBox_Kartentyp.Items.RemoveAt(comboBox_Kartentyp.SelectedIndex);
-                comboBox_Auswahlmoeglichkeiten.Text = "";
+                comboBox_Kartentyp.Text = "";
             }
 
             bNochNichtGespeichertHinzufuegen = true;
@@ -415,6 +415,7 @@ namespace AnkiWriting
                 comboBox_Kartentyp.Items.AddRange(comboBoxForSetCardType);
                 comboBox_AnzahlComboBoxen.SelectedIndex = 3;
 
+                bNochNichtGespeichertHinzufuegen = true;
             }
         }
 

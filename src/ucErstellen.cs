@@ -162,7 +162,7 @@ namespace AnkiWriting
                         string sTrennzeichen = ((CheckBox)Controls.Find("checkBox" + i, false)[0]).Checked ? "\t" : Controls.Find("textBox" + i, false)[0].Text;
                         int iPosition = sWert.IndexOf(sTrennzeichen, StringComparison.Ordinal);
 
-                        if (iPosition != -1)
+                        if ((iPosition != -1) && !sTrennzeichen.Equals("")) //Ein leeres Trennzeichen trennt nichts
                         {
                             sRest = sWert.Substring(iPosition + sTrennzeichen.Length);
                             sWert = sWert.Substring(0, iPosition);

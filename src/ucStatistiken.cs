@@ -91,7 +91,11 @@ namespace AnkiWriting
             }
 
 
-            // Pen-Zuweisungen
+            // Pen-Zuweisungen (Pens, Graphics und Bitmap des vorigen Diagramms werden freigegeben)
+            ObjectPenDarkBlue?.Dispose();
+            ObjectPenLightBlue?.Dispose();
+            _gCanvas?.Dispose();
+            _bitmCanvas?.Dispose();
             ObjectPenDarkBlue = new Pen(Color.FromArgb(iRGBBackColor1, iRGBBackColor2, iRGBBackColor3));
             ObjectPenLightBlue = new Pen(Color.FromArgb(iRGBForeColor1, iRGBForeColor2, iRGBForeColor3), 2);
 
@@ -219,7 +223,7 @@ namespace AnkiWriting
 
             for (int i = 0; i < stepX; i++)
             {
-                x = DistanceChartToXEdge + i * deltaX * dataLength / stepX;
+                x = DistanceChartToXEdge + i * deltaX * s;     // Beschriftung i * s steht unter dem Datenpunkt i * s
                 y = scvMaxY - DistanceChartToYEdge;
                 _gCanvas.DrawLine(ObjectPenLightBlue, (int)x, (int)y, (int)x, (int)y + 5);
                 string stringAChsenBeschriftungData = (i * s).ToString();
@@ -269,7 +273,7 @@ namespace AnkiWriting
                 t = 1000;
             }
 
-            deltaY = (double)(scvMaxY - DistanceChartToYEdge) / stepY;
+            deltaY = (double)(scvMaxY - DistanceChartToYEdge - deltaTop) / ymax * t;     // Δy zwischen zwei Beschriftungen (t Karten), im Maßstab der Datenpunkte
 
             for (int i = 0; i < stepY; i++)
             {
@@ -286,6 +290,10 @@ namespace AnkiWriting
             _gCanvas.DrawString("Programmausführungen", FontArial8, ObjectBrushLightBlue, 710, 615);
 
             pictureBox1.Image = _bitmCanvas;
+
+            ObjectBrushLightBlue.Dispose();
+            FontArial10.Dispose();
+            FontArial8.Dispose();
 
             bDiagrammDurchgegangen = true;
         }

@@ -107,6 +107,13 @@ namespace AnkiWriting.Tests
                 Color achse = bild.GetPixel(40, iHoehe / 2);
                 Assert.Equal(achse, bild.GetPixel(iBreite - 20, (int)(iHoehe - (35 + dProKarte * 10))));
                 Assert.NotEqual(achse, bild.GetPixel(iBreite - 20, (int)(iHoehe - (35 + dProKarte * 5))));
+                //Der Strich der Beschriftung "8" liegt auf der Höhe von 8 Karten.
+                Assert.Equal(achse, bild.GetPixel(37, (int)(iHoehe - (35 + dProKarte * 8))));
+
+                //Bei 15 Programmausführungen liegt der Strich der Beschriftung "12" unter dem Punkt der Ausführung 12.
+                File.WriteAllLines(Pfad("Programmstatus/Wort-Counter.txt"), Enumerable.Repeat("1", 15));
+                Klicke(hauptfenster, "button_Statistiken");
+                Assert.Equal(achse, ((Bitmap)diagramm.Image).GetPixel((int)(40 + 12 * (iBreite - 60) / 14.0), iHoehe - 35 + 3));
 
                 //Nach der ersten Programmausführung gibt es nur einen Punkt: er liegt auf der y-Achse, oben.
                 File.WriteAllLines(Pfad("Programmstatus/Wort-Counter.txt"), new[] { "4" });
@@ -236,6 +243,8 @@ namespace AnkiWriting.Tests
                 felder.Items.Add("Lesung");
                 Klicke(hauptfenster, "button_Zuruecksetzen");
                 Assert.Equal(new object[] { "Kanji", "Hiragana/Katakana", "Wortart", "Deutsch" }, felder.Items.Cast<object>());
+                Assert.True(ucEinstellungen_Hinzufuegen.bNochNichtGespeichertHinzufuegen);
+                ucEinstellungen_Hinzufuegen.bNochNichtGespeichertHinzufuegen = false;
                 Klicke(hauptfenster, "button_Erstellen");
             }, dialog => dialog.DialogResult = DialogResult.Yes);
 
@@ -275,6 +284,19 @@ namespace AnkiWriting.Tests
                 Assert.Equal(new[] { "Kanji", "2", "Deutsch" }, new[] { seite.comboBox_Reading1Out.Text, seite.comboBox_Reading1_EnterzeichenOut.Text, seite.comboBox_MeaningOut.Text });
                 Assert.Equal(new object[] { "JLPT" }, seite.comboBox_SchlagwoerterOut.Items.Cast<object>());
                 Assert.True(seite.checkBox_KartentypOut.Checked);
+
+                Antwort = dialog => dialog.DialogResult = DialogResult.No;
+                seite.button_ZuruecksetzenOut.PerformClick();
+                Assert.False(ucEinstellungen_Erstellen.bNochNichtGespeichertErstellen);
+                Antwort = dialog => dialog.DialogResult = DialogResult.Yes;
+
+                //Die Hilfe der Rückseite zeigt die Überschrift "Meaning" mittig, wie lang das gewählte Feld auch ist.
+                seite.comboBox_MeaningOut.SelectedItem = "Hiragana/Katakana";
+                seite.button_HilfeAnzeigenOut.PerformClick();
+                Bitmap vorschau = (Bitmap)seite.pictureBox1.Image;
+                int[] spalten = Enumerable.Range(1, vorschau.Width - 2).Where(x => Enumerable.Range(25, 20).Any(y => vorschau.GetPixel(x, y) != vorschau.GetPixel(1, 1))).ToArray();
+                Assert.InRange((spalten.First() + spalten.Last()) / 2, vorschau.Width / 2 - 4, vorschau.Width / 2 + 4);
+                seite.button_HilfeAnzeigenOut.PerformClick();
 
                 seite.button_ZuruecksetzenOut.PerformClick();
                 Assert.Equal(new[] { "Kanji", "Wortart", "Hiragana/Katakana", "Deutsch" }, new[] { seite.comboBox_Reading1Out.Text, seite.comboBox_Reading2Out.Text, seite.comboBox_Reading3Out.Text, seite.comboBox_MeaningOut.Text });
@@ -335,6 +357,11 @@ namespace AnkiWriting.Tests
                 Assert.Equal(new[] { "Deutsch", "3" }, new[] { seite.comboBox_MeaningOut.Text, seite.comboBox_Usage_EnterzeichenOut.Text });
                 Assert.True(ucEinstellungen_Erstellen.bNochNichtGespeichertErstellen);
 
+                Antwort = dialog => dialog.DialogResult = DialogResult.No;
+                seite.comboBox_KartenartAuwaehlenOut.DroppedDown = true;
+                Ereignis(seite.comboBox_KartenartAuwaehlenOut, "OnClick", EventArgs.Empty);
+                Assert.False(seite.comboBox_KartenartAuwaehlenOut.DroppedDown);
+
                 Dialoge.Clear();
                 Antwort = dialog => dialog.DialogResult = DialogResult.Yes;
                 Ereignis(seite.comboBox_KartenartAuwaehlenOut, "OnClick", EventArgs.Empty);
@@ -394,6 +421,14 @@ namespace AnkiWriting.Tests
                 "\t本\t\tほん\t\t\t\t\t\t\t\t",
                 "Verb\t飲む<br>\t\tのむ\t\t\ttrinken<br><br>\t\t\t\t\tJLPT Verben Verb",
             }, File.ReadAllLines(Path.Combine(ordner, "vokabeln_Anki.txt")));
+
+            //Ein leeres Trennzeichen trennt nichts: "Ausdruck" bleibt in Spalte 3 (Wortart) und wird nicht zu Deutsch.
+            Ausfuehren(() =>
+            {
+                Finde<TextBox>(ucErstellen.instanceOut_ucErstellen, "textBox3").Text = "";
+                Klicke(ucErstellen.instanceOut_ucErstellen, "button_Ok");
+            });
+            Assert.Equal("\t本\t\tほん\t\t\t\t\t\t\t\t", File.ReadAllLines(Path.Combine(ordner, "vokabeln_Anki.txt"))[1]);
         }
 
         [Fact]
